@@ -3,6 +3,7 @@ using UnityEngine;
 
 public partial class Char : MainObject
 {
+	public int leg;
 	private int getLegId()
 	{
 		CharPartInfo charPartInfo = (CharPartInfo)CharPartInfo.head_jump.get(leg.ToString() + "");

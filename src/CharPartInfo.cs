@@ -1,0 +1,6 @@
+public class CharPartInfo
+{
+	public static MyHashTable head_jump = new MyHashTable();
+
+	public int idSmall;
+}
