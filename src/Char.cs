@@ -6,7 +6,7 @@ public partial class Char : MainObject
 	public int leg;
 	private int getLegId()
 	{
-		CharPartInfo charPartInfo = (CharPartInfo)CharPartInfo.head_jump.get(leg.ToString() + "");
+		CharPartInfo charPartInfo = (CharPartInfo)CharPartInfo.head_jump.get(leg.ToString());
 		if (charPartInfo != null)
 		{
 			return charPartInfo.idSmall;
